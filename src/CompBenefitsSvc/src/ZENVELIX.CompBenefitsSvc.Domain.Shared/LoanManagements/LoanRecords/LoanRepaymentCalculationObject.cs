@@ -1,0 +1,11 @@
+using ZENVELIX.CompBenefitsSvc.Enums;
+
+namespace ZENVELIX.CompBenefitsSvc.LoanManagements.LoanRecords
+{
+    public class LoanRepaymentCalculationObject
+    {
+        public RepaymentCalculationModeEnum RepaymentMode { get; set; }
+        public decimal InstallmentAmount { get; set; }
+        public int LoanTenure { get; set; }
+    }
+}

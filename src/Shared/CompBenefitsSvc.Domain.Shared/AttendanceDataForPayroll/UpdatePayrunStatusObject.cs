@@ -1,0 +1,8 @@
+namespace  ZENVELIX.CompBenefitsSvc.AttendanceDataForPayroll
+{
+    public class UpdatePayrunStatusObject
+    {
+        public Guid EmployeeId { get; set; }
+        public string Comments { get; set; }
+    }
+}

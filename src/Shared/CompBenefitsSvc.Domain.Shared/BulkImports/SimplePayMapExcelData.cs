@@ -1,0 +1,13 @@
+namespace  ZENVELIX.CompBenefitsSvc.BulkImports
+{
+    public class SimplePayMapExcelData
+    {
+        #region Constructor
+
+        public SimplePayMapExcelData()
+        {
+        }
+        #endregion
+
+    }
+}

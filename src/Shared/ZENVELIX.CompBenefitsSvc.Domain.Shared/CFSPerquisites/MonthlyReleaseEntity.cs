@@ -1,0 +1,9 @@
+using ZENVELIX.CompBenefitsSvc.Common;
+
+namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups
+{
+    public class MonthlyReleaseEntity
+    {
+        public DaysOfMonthEnum ReleaseOnDay { get; set; }
+    }
+}

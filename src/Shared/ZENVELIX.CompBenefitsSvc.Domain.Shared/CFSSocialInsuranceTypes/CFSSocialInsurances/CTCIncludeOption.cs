@@ -1,0 +1,8 @@
+namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSSocialInsuranceTypes.CFSSocialInsurances
+{
+    public class CTCIncludeOptionSI 
+    {
+        public bool IncludeEmployeeContribution { get; set; }
+        public bool IncludeEmployerContribution { get; set; }
+    }
+}

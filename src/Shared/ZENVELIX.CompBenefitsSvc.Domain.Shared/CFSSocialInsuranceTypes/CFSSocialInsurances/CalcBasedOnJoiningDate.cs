@@ -1,0 +1,10 @@
+using ZENVELIX.Common.Enums.Shared;
+
+namespace ZENVELIX.CompBenefitsSvc.CompanyFinancialSetups.CFSSocialInsuranceTypes.CFSSocialInsurances
+{
+    public class CalcBasedOnJoiningDate
+    {
+        public int NumberOfPeriod { get; set; }
+        public TimePeriodEnum BasedOnUnit { get; set; }
+    }
+}

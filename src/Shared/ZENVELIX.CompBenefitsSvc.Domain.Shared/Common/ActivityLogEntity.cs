@@ -1,0 +1,11 @@
+using ZENVELIX.Common.Enums.Shared;
+
+namespace ZENVELIX.CompBenefitsSvc.Common
+{
+    public class ActivityLogEntity
+    {
+        public ActivityLogEntity()
+        {
+        }
+    }
+}

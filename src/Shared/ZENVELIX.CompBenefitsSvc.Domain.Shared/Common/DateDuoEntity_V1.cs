@@ -1,0 +1,11 @@
+using ZENVELIX.Common.Objects.Shared;
+
+namespace ZENVELIX.CompBenefitsSvc.Common
+{
+    public class DateDuoEntity_V1:DatePeriodObj
+    {
+     
+        public double NoOfDays { get; set; }    
+     
+    }
+}

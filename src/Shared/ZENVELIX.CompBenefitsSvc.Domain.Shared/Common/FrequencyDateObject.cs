@@ -1,0 +1,14 @@
+using System;
+using ZENVELIX.Common.Enums.Shared;
+
+namespace ZENVELIX.CompBenefitsSvc.Common
+{
+    public class FrequencyDateObject
+    {
+        /// <summary>
+        /// Could be a frequency indicating period eg. Monthly, Weekly, Daily, BiWeekly, HalfYearly.
+        /// </summary>
+        public TimePeriodEnum Frequency { get; set; }
+        public DateTime Date { get; set; }
+    }
+}

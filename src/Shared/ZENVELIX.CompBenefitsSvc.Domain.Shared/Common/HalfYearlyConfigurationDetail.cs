@@ -1,0 +1,8 @@
+namespace ZENVELIX.CompBenefitsSvc.Common
+{
+    public class HalfYearlyConfigurationDetail
+    {
+        public DaysOfMonthEnum DayOfMonth { get; set; }
+        public HalfYearlyMonthsOfYearEnum HalfYearlySlab { get; set; }
+    }
+}

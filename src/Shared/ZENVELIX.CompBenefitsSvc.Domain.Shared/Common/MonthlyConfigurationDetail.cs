@@ -1,0 +1,7 @@
+namespace ZENVELIX.CompBenefitsSvc.Common
+{
+    public class MonthlyConfigurationDetail
+    {
+        public DaysOfMonthEnum DayOfMonth { get; set; }
+    }
+}

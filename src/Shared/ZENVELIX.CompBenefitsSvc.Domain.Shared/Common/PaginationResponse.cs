@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace ZENVELIX.CompBenefitsSvc.Common
+{
+    public class PaginationResponse<T>
+    {
+        public long TotalCount { get; set; }
+        public List<T>? Items { get; set; }
+    }
+}

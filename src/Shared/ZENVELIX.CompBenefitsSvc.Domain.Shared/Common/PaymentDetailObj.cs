@@ -1,0 +1,8 @@
+namespace ZENVELIX.CompBenefitsSvc.Common
+{
+    public class PaymentDetailObj
+    {
+        public string ReferenceNo { get; set; }
+        public string Notes { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum PayFrequency
+{
+    Daily,
+    Weekly,
+    Monthly,
+    Custom
+}

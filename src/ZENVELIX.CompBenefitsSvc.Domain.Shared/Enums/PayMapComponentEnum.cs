@@ -1,0 +1,12 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum PayMapComponentEnum
+{
+    All,
+    Earning,
+    Reimbursement,
+    Perquisite,
+    SocialInsurance,
+    Deduction,
+    None
+}

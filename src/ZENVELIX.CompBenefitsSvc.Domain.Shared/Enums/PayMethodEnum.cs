@@ -1,0 +1,11 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum PayMethodEnum
+{
+    None,
+    Cheque,
+    BankTransfer,
+    WPSTransfer,
+    Cash,
+    FnFSettlement
+}

@@ -1,0 +1,8 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum PayTypeEnum
+{
+    none,
+    fixedPay,
+    variablePay
+}

@@ -1,0 +1,11 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum PayrunPhaseEnum
+{
+    None,
+    Create,
+    Review,
+    Approve,
+    ReleasePayroll,
+    ReleasePay
+}

@@ -1,0 +1,10 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum PeriodFrequencyEnum
+{
+    None,
+    Monthly,
+    Quarterly,
+    HalfYearly,
+    Yearly
+}

@@ -1,0 +1,10 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum PrepaymentMode
+{
+    None,
+    Check,
+    Cash,
+    BankTransfer,
+    Other
+}

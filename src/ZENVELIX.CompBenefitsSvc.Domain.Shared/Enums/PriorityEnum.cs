@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum PriorityEnum
+{
+    None,
+    Low,
+    Medium,
+    High
+}

@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum RecoveryOptionEnum
+{
+    None,
+    DoNotRecover,
+    RecoverAboveGrantValue,
+    FixedAmount
+}

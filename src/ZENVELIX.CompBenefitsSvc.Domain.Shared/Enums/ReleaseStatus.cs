@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum ReleaseStatus
+{
+    None,
+    Request,
+    Process,
+    Paid
+}

@@ -1,0 +1,8 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum RepaymentModeEnum
+{
+    None,
+    MonthlyEMI,
+    Prepayment
+}

@@ -1,0 +1,13 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum RepaymentStatusEnum
+{
+    None,
+    UnPaid,
+    InPayroll,
+    Paid,
+    Prepaid,
+    Pause,
+    Insufficient,
+    WithOpeningBalance
+}

@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum RequestFor
+{
+    None,
+    SelfOnly,
+    DependentOnly,
+    Both
+}

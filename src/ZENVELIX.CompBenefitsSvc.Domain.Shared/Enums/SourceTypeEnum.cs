@@ -1,0 +1,10 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum SourceTypeEnum
+{
+    None,
+    SystemDefinedOnly,
+    UserDefined,
+    SystemDefinedWithFormula,
+    SystemDefinedWithComponents
+}

@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums;
+
+public enum TravelCategory
+{
+    None,
+    Business,
+    Personal,
+    AnnualVacation
+}

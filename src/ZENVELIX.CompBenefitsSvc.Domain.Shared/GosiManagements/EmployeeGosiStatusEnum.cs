@@ -1,0 +1,14 @@
+namespace ZENVELIX.CompBenefitsSvc.GosiManagements;
+
+public enum EmployeeGosiStatusEnum
+{
+    None,
+
+    NotAdded,
+
+    Added,
+
+    WageRevised,
+
+    OffBoarded,      
+}

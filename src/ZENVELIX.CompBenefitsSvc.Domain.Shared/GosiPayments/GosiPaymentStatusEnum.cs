@@ -1,0 +1,7 @@
+namespace ZENVELIX.CompBenefitsSvc.GosiPayments;
+
+public enum GosiPaymentStatusEnum
+{
+    Active = 1,
+    Closed
+}

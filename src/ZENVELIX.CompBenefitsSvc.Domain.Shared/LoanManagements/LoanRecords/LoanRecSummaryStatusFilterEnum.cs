@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.LoanManagements.LoanRecords;
+
+public enum LoanRecSummaryStatusFilterEnum
+{
+    None,
+    Open,
+    Closed,
+    AllExceptClosed
+}

@@ -1,0 +1,11 @@
+namespace ZENVELIX.CompBenefitsSvc.AdvancePays
+{
+    public enum AdvPayRecoveryOptionEnum
+    {
+        NotApplicable,
+        RegularWithPayroll,
+        TerminationPayroll,
+        OutsidePayroll,
+        FnFSettlement
+    }
+}

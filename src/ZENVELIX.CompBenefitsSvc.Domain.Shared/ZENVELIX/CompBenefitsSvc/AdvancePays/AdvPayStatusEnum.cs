@@ -1,0 +1,11 @@
+namespace ZENVELIX.CompBenefitsSvc.AdvancePays
+{
+    public enum AdvPayStatusEnum
+    {
+        NotApplicable,
+        UnPaid,
+        InPayroll,
+        Paid,
+        Void
+    }
+}

@@ -1,0 +1,13 @@
+namespace ZENVELIX.CompBenefitsSvc.AdvancePays
+{
+    public enum AdvancePayFilterStatusEnum
+    {
+        NotApplicable,
+        Requested,
+        Due,
+        NotYetDue,
+        PendingRecovery,
+        PartiallyRecovered,
+        Closed
+    }
+}

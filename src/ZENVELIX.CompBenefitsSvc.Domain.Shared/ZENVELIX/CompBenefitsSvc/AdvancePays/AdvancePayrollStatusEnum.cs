@@ -1,0 +1,11 @@
+namespace ZENVELIX.CompBenefitsSvc.AdvancePays
+{
+    public enum AdvancePayrollStatusEnum
+    {
+        NotApplicable,
+        UnPaid,
+        InPayroll,
+        Paid,
+        Void
+    }
+}

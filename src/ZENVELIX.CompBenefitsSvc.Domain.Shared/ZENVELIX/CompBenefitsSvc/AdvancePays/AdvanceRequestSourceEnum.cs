@@ -1,0 +1,11 @@
+namespace ZENVELIX.CompBenefitsSvc.AdvancePays
+{
+    public enum AdvanceRequestSourceEnum
+    {
+        NotApplicable,
+        ApplicationByEmployee,
+        ApplicationByManager,
+        Manual,
+        FileUploads
+    }
+}

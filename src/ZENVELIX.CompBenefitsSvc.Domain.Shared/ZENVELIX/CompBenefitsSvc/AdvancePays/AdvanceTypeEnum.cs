@@ -1,0 +1,10 @@
+namespace ZENVELIX.CompBenefitsSvc.AdvancePays
+{
+    public enum AdvanceTypeEnum
+    {
+        NotApplicable,
+        SalaryAdvance,
+        AnnualVacationAdvance,
+        SalaryAndAnnualVacationAdvance
+    }
+}

@@ -1,0 +1,11 @@
+namespace ZENVELIX.CompBenefitsSvc.AdvancePays
+{
+    public enum ReleaseOptionEnum
+    {
+        None,
+        RegularPayroll,
+        OutOfPayroll,
+        TerminationPayroll,
+        FnFSettlment
+    }
+}

@@ -1,0 +1,12 @@
+namespace ZENVELIX.CompBenefitsSvc.AttendanceDataForPayroll
+{
+    public enum AttendanceSyncStatusEnum
+    {
+        NotApplicable,
+        Pending,
+        ReadyForSync,
+        Synced,
+        ChangedAfterSync,
+        Completed
+    }
+}

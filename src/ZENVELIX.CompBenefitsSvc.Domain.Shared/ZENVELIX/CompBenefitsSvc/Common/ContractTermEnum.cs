@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.Common
+{
+    public enum ContractTermEnum
+    {
+        None,
+        Fixed,
+        Unlimited
+    }
+}

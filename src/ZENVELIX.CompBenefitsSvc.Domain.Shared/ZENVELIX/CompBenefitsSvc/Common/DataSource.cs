@@ -1,0 +1,14 @@
+namespace ZENVELIX.CompBenefitsSvc.Common
+{
+    public enum DataSource
+    {
+        NotApplicable,
+        SystemGenerated,
+        FileImport,
+        Manual,
+        FromLedger,
+        ApplicationByEmployee,
+        ApplicationByManager,
+        FnF
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZENVELIX.CompBenefitsSvc.EmployeePayMaps
+{
+    public enum PayMapStatusEnum
+    {
+        None,
+        Active,
+        Inactive,
+        Upcoming
+    }
+}

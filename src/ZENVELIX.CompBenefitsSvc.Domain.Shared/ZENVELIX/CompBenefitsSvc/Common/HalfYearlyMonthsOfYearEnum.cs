@@ -1,0 +1,13 @@
+namespace ZENVELIX.CompBenefitsSvc.Common
+{
+    public enum HalfYearlyMonthsOfYearEnum
+    {
+        None,
+        FirstMonthOfHalfYear,
+        SecondMonthOfHalfYear,
+        ThirdMonthOfHalfYear,
+        FourthMonthOfHalfYear,
+        FifthMonthOfHalfYear,
+        SixthMonthOfHalfYear,
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZENVELIX.CompBenefitsSvc.Common
+{
+    public enum QuarterlyMonthsOfYearEnum
+    {
+        None,
+        FirstMonthOfQuarter,
+        SecondMonthOfQuarter,
+        ThirdMonthOfQuarter
+    }
+}

@@ -1,0 +1,13 @@
+namespace ZENVELIX.CompBenefitsSvc.Common.ReimbursementLedgers
+{
+    public enum LedgerPaymentStatusEnum
+    {
+        NotApplicable,
+        UnPaid,
+        InPayroll,
+        Paid,
+        Void,
+        InFnF,
+        Submitted,
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.Common
+{
+    public enum STBBenefitModeEnum
+    {
+        None,
+        Monetory,
+        NonMonetory
+    }
+}

@@ -1,0 +1,12 @@
+namespace ZENVELIX.CompBenefitsSvc.Common
+{
+    /// <summary>
+    /// Salary Type
+    /// </summary>
+    public enum SalaryTypeEnum
+    {
+        NotApplicable,
+        Regular,
+        Vacation,
+    }
+}

@@ -1,0 +1,11 @@
+namespace ZENVELIX.CompBenefitsSvc.CompBenefitFileUploads
+{
+    public enum FileTypeEnum
+    {
+        None,
+        Image,
+        PDF,
+        Word,
+        Excel
+    }
+}

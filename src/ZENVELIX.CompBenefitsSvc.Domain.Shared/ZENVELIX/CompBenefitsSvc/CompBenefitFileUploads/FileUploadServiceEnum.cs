@@ -1,0 +1,12 @@
+namespace ZENVELIX.CompBenefitsSvc.CompBenefitFileUploads
+{
+    public enum FileUploadServiceEnum
+    {
+        NotApplicable,
+        Company,
+        Employee,
+        Leave,
+        Attendance,
+        CompensationAndBennefit
+    }
+}

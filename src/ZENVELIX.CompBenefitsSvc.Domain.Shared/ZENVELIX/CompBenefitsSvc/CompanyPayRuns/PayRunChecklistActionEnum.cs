@@ -1,0 +1,16 @@
+namespace ZENVELIX.CompBenefitsSvc.CompanyPayRuns
+{
+    public enum PayRunChecklistActionEnum
+    {
+        None,
+        AttendanceUpload,
+        AttendanceFinalised,
+        VariablePay,
+        Reimbursement,
+        Benefit,
+        Deduction,
+        VacationPay,
+        PayRoll,
+        LeaveEncashment
+    }
+}

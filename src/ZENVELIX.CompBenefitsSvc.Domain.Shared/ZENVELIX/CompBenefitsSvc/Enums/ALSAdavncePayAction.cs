@@ -1,0 +1,10 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    public enum ALSAdavncePayAction
+    {
+        None,
+        Create,
+        ProcessPay,
+        RecordPay
+    }
+}

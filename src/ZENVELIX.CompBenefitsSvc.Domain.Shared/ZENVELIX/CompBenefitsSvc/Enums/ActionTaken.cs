@@ -1,0 +1,13 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    public enum ActionTaken
+    {
+        None,
+        ApplicationRaised,
+        RequestRecorded,
+        Processed,
+        RecordPayment,
+        ExpenseBooked,
+        DeductionDone
+    }
+}

@@ -1,0 +1,12 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    /// <summary>
+    ///     Benefit Mode Enum
+    /// </summary>
+    public enum BenefitModeEnum
+    {
+        None,
+        Monetary,
+        NonMonetary
+    }
+}

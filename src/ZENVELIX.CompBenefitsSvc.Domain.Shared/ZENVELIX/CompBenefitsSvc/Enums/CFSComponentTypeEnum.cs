@@ -1,0 +1,12 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    public enum CFSComponentTypeEnum
+    {
+        None,
+        CFSEarning,
+        CFSDeduction,
+        CFSSocialInsurance,
+        CFSPerquisite,
+        CFSReimbursement
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    public enum CalculationModeEnum
+    {
+        None,
+        CalendarDaysInMonth,
+        FixedNumberofWorkingDaysinMonth,
+        ActualNumberOfWorkingDaysPerMonth
+    }
+}

@@ -1,0 +1,13 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    public enum CalculationTypeEnum
+    {
+        None,
+
+        Flat,
+
+        Percentage,
+
+        Formula,
+    }
+}

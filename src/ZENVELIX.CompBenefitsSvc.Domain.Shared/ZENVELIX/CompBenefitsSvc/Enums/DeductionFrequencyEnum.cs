@@ -1,0 +1,13 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    public enum DeductionFrequencyEnum
+    {
+        None,
+
+        Onetime,
+
+        NeedBasis,
+
+        Recurring
+    }
+}

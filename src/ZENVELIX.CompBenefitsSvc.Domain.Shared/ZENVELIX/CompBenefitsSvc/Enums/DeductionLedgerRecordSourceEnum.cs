@@ -1,0 +1,13 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    public enum DeductionLedgerRecordSourceEnum
+    {
+        NotApplicable,
+        ApplicationByEmployee,
+        ApplicationByManager,
+        Manual,
+        FileUpload,
+        SysGeneratedFromPayroll,
+        SysGeneratedFromLedger
+    }
+}

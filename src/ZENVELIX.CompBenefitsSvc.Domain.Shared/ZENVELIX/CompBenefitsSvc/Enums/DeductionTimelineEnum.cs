@@ -1,0 +1,11 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    public enum DeductionTimelineEnum
+    {
+        None,
+
+        Monthly,
+
+        Annually
+    }
+}

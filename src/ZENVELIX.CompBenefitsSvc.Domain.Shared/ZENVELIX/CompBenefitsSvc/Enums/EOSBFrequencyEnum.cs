@@ -1,0 +1,10 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    public enum EOSBFrequencyEnum
+    {
+        None,
+        Days,
+        Months,
+        Years
+    }
+}

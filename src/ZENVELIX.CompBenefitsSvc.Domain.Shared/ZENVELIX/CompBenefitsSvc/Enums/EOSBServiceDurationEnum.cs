@@ -1,0 +1,10 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    public enum EOSBServiceDurationEnum
+    {
+        None,
+        ServiceFrom,
+        ServiceTo,
+        ServiceUnit
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    public enum EmployeePayMapStatusEnum
+    {
+        None,
+        Pending,
+        Completed
+    }
+}

@@ -1,0 +1,12 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    public enum FileType
+    {
+        NotApplicable,
+        Image,
+        Pdf,
+        Word,
+        Excel,
+        Other = 99
+    }
+}

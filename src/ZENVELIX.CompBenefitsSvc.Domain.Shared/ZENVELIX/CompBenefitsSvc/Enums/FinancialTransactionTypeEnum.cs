@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.Enums
+{
+    public enum FinancialTransactionTypeEnum
+    {
+        None,
+        Credit,
+        Debit
+    }
+}

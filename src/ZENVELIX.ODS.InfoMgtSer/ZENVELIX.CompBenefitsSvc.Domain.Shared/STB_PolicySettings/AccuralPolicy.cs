@@ -1,0 +1,7 @@
+namespace ZENVELIX.CompBenefitsSvc.STBPolicySettings
+{
+    public class AccuralPolicy : BaseAccural
+    {
+
+    }
+}

@@ -1,0 +1,8 @@
+namespace ZENVELIX.CompBenefitsSvc.STBPolicySettings
+{
+    public class BaseAccural : ServiceDuration
+    {
+        public decimal Percentage { get; set; }
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZENVELIX.CompBenefitsSvc.STBPolicySettings
+{
+    public class EntitlementPolicy :BaseAccural
+    {
+       
+
+    }
+ 
+}

@@ -1,0 +1,8 @@
+namespace ZENVELIX.CompBenefitsSvc.Common;
+
+public class DateDuoEntity
+{
+    public DateTime StartDate { get; set; }
+    
+    public DateTime EndDate { get; set; }
+}

@@ -1,0 +1,8 @@
+namespace  ZENVELIX.CompBenefitsSvc.Common
+{
+    public class RequestForIdsDto
+    {
+        public List<Guid> Ids { get; set; }
+        public string Remarks { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using ZENVELIX.Common.Enums.Shared;
+using ZENVELIX.Common.Objects.Shared;
+
+
+namespace ZENVELIX.CompBenefitsSvc.CompanyPayRuns
+{
+    public class PaymentOptionsResolvedEntity
+    {
+        public TimePeriodEnum PayFrequency { get; set; }
+        public MonthlyPayRunDetail MonthlyDetails { get; set; }
+    }
+
+}

@@ -1,0 +1,21 @@
+using System;
+using ZENVELIX.Common.Enums.Shared;
+using ZENVELIX.Common.Objects.Shared;
+
+namespace ZENVELIX.CompBenefitsSvc.CompanyPayRuns;
+
+public static class PaymentOptionsResolvedHelper
+{
+    public static (DateTime cycle, DatePeriodObj period, DateTime runDate, DateTime releaseDate) ValuePicker(
+        PaymentOptionsResolvedEntity x) =>
+        x.PayFrequency switch
+        {
+            TimePeriodEnum.Monthly => GetMonthly(x.MonthlyDetails),
+            _ => throw new InvalidOperationException()
+        };
+
+    private static (DateTime, DatePeriodObj, DateTime, DateTime) GetMonthly(MonthlyPayRunDetail monthlyDetail)
+    {
+        return (monthlyDetail.PayrollCycle, monthlyDetail.AttendancePeriod, monthlyDetail.PayRunDate, monthlyDetail.PaymentReleaseDate);
+    }
+}
