@@ -1,4 +1,4 @@
-using ZENVELIX.Common.ProductMasterSettings.Domain.Shared.STBPolicySettings;
+using ZENVELIX.CompBenefitsSvc.STBPolicySettings;
 
 namespace ZENVELIX.CompBenefitsSvc.STBLedgers
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ZENVELIX.CompBenefitsSvc.Common;
-using ZENVELIX.Common.Enums.Shared;
+using ZENVELIX.CompBenefitsSvc.Enums;
 using ZENVELIX.Common.Objects.Shared;
 
 namespace ZENVELIX.CompBenefitsSvc.SharedCommons
@@ -23,7 +23,7 @@ namespace ZENVELIX.CompBenefitsSvc.SharedCommons
             {
                 TimePeriodEnum.Monthly => ResolveForMonthly(timePeriodConfig.FrequencyDetails.MonthlyFrequencyDetails, finYear),
                 TimePeriodEnum.Yearly => ResolveForYearly(timePeriodConfig.FrequencyDetails.YearlyFrequencyDetails, finYear),
-                TimePeriodEnum.OnetimeOrEventBased => ResolveForOneTime(timePeriodConfig.FrequencyDetails.OneTimeDetails),
+                TimePeriodEnum.OneTime => ResolveForOneTime(timePeriodConfig.FrequencyDetails.OneTimeDetails),
                 _ => throw new NotSupportedException(),
             };
         }

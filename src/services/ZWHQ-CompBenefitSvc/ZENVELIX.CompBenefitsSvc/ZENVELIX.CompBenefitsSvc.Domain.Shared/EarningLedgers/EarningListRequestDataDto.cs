@@ -2,6 +2,7 @@ using ZENVELIX.Common.Enums.Leave;
 using System;
 using Volo.Abp.Application.Dtos;
 using ZENVELIX.CompBenefitsSvc.Common.ReimbursementLedgers;
+using ZENVELIX.CompBenefitsSvc.Enums;
 
 namespace ZENVELIX.CompBenefitsSvc.EarningLedgers
 {

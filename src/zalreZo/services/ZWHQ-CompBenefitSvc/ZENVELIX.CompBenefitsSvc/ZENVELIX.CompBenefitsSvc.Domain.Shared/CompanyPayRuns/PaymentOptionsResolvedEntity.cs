@@ -1,4 +1,4 @@
-using ZENVELIX.Common.Enums.Shared;
+using ZENVELIX.CompBenefitsSvc.Enums;
 using ZENVELIX.Common.Objects.Shared;
 
 

@@ -1,5 +1,5 @@
 using System;
-using ZENVELIX.Common.Enums.Shared;
+using ZENVELIX.CompBenefitsSvc.Enums;
 using ZENVELIX.Common.Objects.Shared;
 
 namespace ZENVELIX.CompBenefitsSvc.CompanyPayRuns;

@@ -12,7 +12,7 @@ namespace ZENVELIX.CompBenefitsSvc.CompanyPayRuns
         public FinYearEntity FinancialYear { get; set; }
         public bool IsFirstPayCycle { get; set; }
         public bool IsCompleted { get; set; }
-        public ZENVELIX.Common.Enums.CompBenefit.PayRunCategoryEnum PayrunCategory { get; set; }
+        public ZENVELIX.CompBenefitsSvc.Enums.PayRunCategoryEnum PayrunCategory { get; set; }
         public PayRunState PayRunState { get; set; }
         public MonthlyPayRunTimeLine MonthlyPayrunTimeline { get; set; }
 
