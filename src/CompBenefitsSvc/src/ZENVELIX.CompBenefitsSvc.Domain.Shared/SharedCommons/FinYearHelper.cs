@@ -56,7 +56,7 @@ namespace ZENVELIX.CompBenefitsSvc.SharedCommons
 
         private static ICollection<DateTime> ResolveForMonthly(MonthlyConfigurationDetail monthlyConfigurationDetails, DatePeriodObj finYear)
         {
-            var monthsDifference = CalculateMonthsDifference(finYear.StartDate, finYear.EndDate);
+            var monthsDifference = GetMonthsBetween(finYear.StartDate, finYear.EndDate);
             List<DateTime> dates = new();
 
             DateTime currentDate = finYear.StartDate;
