@@ -205,7 +205,7 @@ public class GenericUtility
                 if (arabicCulture != null)
                 {
                     var arabicRegion = new RegionInfo(arabicCulture.Name);
-                    countryDictionary.Add("ar", arabicRegion.DisplayName);
+                    countryDictionary.Add("ar", arabicRegion.NativeName);
                 }
                 else
                 {
@@ -217,7 +217,7 @@ public class GenericUtility
                 if (frenchCulture != null)
                 {
                     var frenchRegion = new RegionInfo(frenchCulture.Name);
-                    countryDictionary.Add("fr", frenchRegion.DisplayName);
+                    countryDictionary.Add("fr", frenchRegion.NativeName);
                 }
                 else
                 {

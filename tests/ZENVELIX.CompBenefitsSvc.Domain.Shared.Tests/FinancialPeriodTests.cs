@@ -11,11 +11,14 @@ public class FinancialPeriodTests
     [Fact]
     public void Quarters_are_counted_from_the_financial_year_start()
     {
-        FinYearHelper.GetFinancialQuarterDates(AprilStart, 0, out var first, out var last);
+        FinYearHelper.GetFinancialQuarterDates(AprilStart, 1, out var first, out var last);
         Assert.Equal((new DateTime(2025, 4, 1), new DateTime(2025, 6, 30)), (first, last));
 
-        FinYearHelper.GetFinancialQuarterDates(AprilStart, 3, out first, out last);
+        FinYearHelper.GetFinancialQuarterDates(AprilStart, 4, out first, out last);
         Assert.Equal((new DateTime(2026, 1, 1), new DateTime(2026, 3, 31)), (first, last));
+
+        FinYearHelper.GetFinancialQuarterDates(AprilStart, null, out first, out last);
+        Assert.Equal((new DateTime(2025, 4, 1), new DateTime(2025, 6, 30)), (first, last));
     }
 
     [Fact]
@@ -40,6 +43,8 @@ public class FinancialPeriodTests
     {
         Assert.Equal(QuarterlyMonthsOfYearEnum.SecondMonthOfQuarter, FinYearHelper.GetMonthOfTheQuarter(4, new DateTime(2025, 5, 3)));
         Assert.Equal(HalfYearlyMonthsOfYearEnum.FifthMonthOfHalfYear, FinYearHelper.GetMonthOfTheHalfYearly(4, new DateTime(2026, 2, 3)));
+        Assert.Equal(QuarterlyMonthsOfYearEnum.SecondMonthOfQuarter, FinYearHelper.GetMonthOfTheQuarter(12, new DateTime(2026, 1, 3)));
+        Assert.Equal(HalfYearlyMonthsOfYearEnum.FourthMonthOfHalfYear, FinYearHelper.GetMonthOfTheHalfYearly(10, new DateTime(2026, 1, 3)));
     }
 
     [Fact]

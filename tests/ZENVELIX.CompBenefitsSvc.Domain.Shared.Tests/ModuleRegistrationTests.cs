@@ -40,4 +40,12 @@ public class ModuleRegistrationTests
         Assert.Equal("en", json.GetProperty("culture").GetString());
         Assert.False(string.IsNullOrWhiteSpace(json.GetProperty("texts").GetProperty(code).GetString()));
     }
+
+    [Fact]
+    public void Each_error_code_names_one_error()
+    {
+        var codes = typeof(CompBenefitsSvcErrorCodes).GetFields().Select(field => (string)field.GetValue(null)).ToList();
+
+        Assert.Equal(codes.Count, codes.Distinct().Count());
+    }
 }

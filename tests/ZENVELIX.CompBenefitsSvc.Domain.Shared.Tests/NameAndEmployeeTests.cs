@@ -73,6 +73,9 @@ public class NameAndEmployeeTests
 
         Assert.Equal(details, same);
         Assert.Equal(details.GetHashCode(), same.GetHashCode());
+        var sameWithOwnNames = new EmployeeDetailShort(id, "E001", new Dictionary<string, EmployeeNameProperty>(name), department, designation);
+        Assert.Equal(details, sameWithOwnNames);
+        Assert.Equal(details.GetHashCode(), sameWithOwnNames.GetHashCode());
         Assert.NotEqual(details, new EmployeeDetailShort(id, "E002", name, department, designation));
 
         var userId = Guid.NewGuid();

@@ -32,7 +32,7 @@ public class PaymentDatesTests
     }
 
     [Fact]
-    public void Yearly_schedule_gives_one_date_per_calendar_year_in_range()
+    public void Yearly_schedule_gives_its_dates_inside_the_financial_year()
     {
         var config = new TimePeriodConfiguration(TimePeriodEnum.Yearly, new TimePeriodDetail
         {
@@ -42,6 +42,7 @@ public class PaymentDatesTests
         var dates = FinYearHelper.GetDatesBasedOnTimePeriodConfig(config, new DatePeriodObj { StartDate = new DateTime(2024, 1, 1), EndDate = new DateTime(2025, 12, 31) });
 
         Assert.Equal(new[] { new DateTime(2024, 2, 29), new DateTime(2025, 2, 28) }, dates);
+        Assert.Equal(new[] { new DateTime(2026, 2, 28) }, FinYearHelper.GetDatesBasedOnTimePeriodConfig(config, FinYear));
     }
 
     [Fact]

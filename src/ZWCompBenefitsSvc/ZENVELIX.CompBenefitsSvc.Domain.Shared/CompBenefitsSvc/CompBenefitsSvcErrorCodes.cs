@@ -426,7 +426,7 @@ public static class CompBenefitsSvcErrorCodes
     public const string ImportTotalDaysAndExpectedWorkingDaysMismatch = "CompBenefitsSvc:ImportTotalDaysAndExpectedWorkingDaysMismatch";
     public const string ImportVacationDaysGreaterThanExpectedWorkingDays = "CompBenefitsSvc:ImportVacationDaysGreaterThanExpectedWorkingDays";
     public const string ImportAdditionalPayableDaysGreaterThanExpectedWorkingDays = "CompBenefitsSvc:ImportAdditionalPayableDaysGreaterThanExpectedWorkingDays";
-    public const string ImportAbsentDaysDataMissing = "CompBenefitsSvc:ImportAbsentDaysGreaterThanExpectedWorkingDays";
+    public const string ImportAbsentDaysDataMissing = "CompBenefitsSvc:ImportAbsentDaysDataMissing";
     public const string PayrunDoesnotExists = "CompBenefitsSvc:PayrunDoesnotExists";
 
     public const string InvalidPayrunPhase = "CompBenefitsSvc:InvalidPayrunPhase";

@@ -47,7 +47,8 @@ namespace ZENVELIX.CompBenefitsSvc.SharedCommons
             foreach (var year in yearsInRange)
             {
                 DateTime date = new(year, (int)yearlyConfigDetails.MonthOfYearSlab, SetDateByDaysOfMonth(year, (int)yearlyConfigDetails.MonthOfYearSlab, (int)yearlyConfigDetails.DayOfMonth));
-                dates.Add(date);
+                if (date >= finYear.StartDate && date <= finYear.EndDate)
+                    dates.Add(date);
             }
             return dates;
 
@@ -149,7 +150,7 @@ namespace ZENVELIX.CompBenefitsSvc.SharedCommons
                 quarterNumber = ((fyStartDate.AddMonths(-3).Month + 2) / 3);
             }
             int iFirstCalendarYear = fyStartDate.Year;
-            int iMonthInFirstCalendarYear = iFinYearFirstMonth + (3 * (quarterNumber));
+            int iMonthInFirstCalendarYear = iFinYearFirstMonth + (3 * (quarterNumber - 1));
             if (iMonthInFirstCalendarYear > 12)
             {
                 iFirstCalendarYear = fyStartDate.AddYears(1).Year;
@@ -187,7 +188,7 @@ namespace ZENVELIX.CompBenefitsSvc.SharedCommons
             var month = QuarterlyMonthsOfYearEnum.FirstMonthOfQuarter;
             for (var i = 0; i <= 4; i++)
             {
-                var firstCycleMonth = firstMonthOfYear + i;
+                var firstCycleMonth = (firstMonthOfYear + i - 1) % 12 + 1;
                 var secondCycleMonth = (firstCycleMonth + 3 > 12) ? firstCycleMonth - 9 : firstCycleMonth + 3;
                 var thirdCycleMonth = (secondCycleMonth + 3 > 12) ? secondCycleMonth - 9 : secondCycleMonth + 3;
                 var forthCycleMonth = (thirdCycleMonth + 3 > 12) ? thirdCycleMonth - 9 : thirdCycleMonth + 3;
@@ -208,7 +209,7 @@ namespace ZENVELIX.CompBenefitsSvc.SharedCommons
             var month = HalfYearlyMonthsOfYearEnum.FirstMonthOfHalfYear;
             for (var i = 0; i <= 6; i++)
             {
-                var firstCycleMonth = firstMonthOfYear + i;
+                var firstCycleMonth = (firstMonthOfYear + i - 1) % 12 + 1;
                 var secondCycleMonth = (firstCycleMonth + 6 > 12) ? firstCycleMonth - 6 : firstCycleMonth + 6;
                 if (date.Month == firstCycleMonth || date.Month == secondCycleMonth)
                 {

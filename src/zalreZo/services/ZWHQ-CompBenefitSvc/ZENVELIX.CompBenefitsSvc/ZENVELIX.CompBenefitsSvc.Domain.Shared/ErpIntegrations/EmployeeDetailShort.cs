@@ -31,7 +31,7 @@ public class EmployeeDetailShort
 
     public override int GetHashCode()
     {
-        return HashCode.Combine(EmployeeId, EmployeeCode, EmployeeName, Department, Designation);
+        return HashCode.Combine(EmployeeId, EmployeeCode, Department, Designation);
     }
 }
 
