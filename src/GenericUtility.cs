@@ -38,7 +38,7 @@ public class GenericUtility
     public static string CreateShortCodeForDeduction(string shortCode)
     {
         // Get the maximum allowed length once.
-        int maxLength = GetMaxLengthFromRegex("^[A-Z0-9]{2,5}$");
+        int maxLength = GetMaxLengthFromRegex(CompBenefitsSvcDomainConsts.CodeRegEx);
 
         // Check if the current shortcode is at the maximum length.
         if (shortCode.Length == maxLength)

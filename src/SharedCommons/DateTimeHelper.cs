@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using ZENVELIX.CompBenefitsSvc.Common;
 
 namespace ZENVELIX.CompBenefitsSvc.SharedCommons
 {
@@ -7,12 +8,12 @@ namespace ZENVELIX.CompBenefitsSvc.SharedCommons
     {
         public static int SetDateByDaysOfMonth(int year, int monthOfYearSlab, int dayOfMonth)
         {
-            return dayOfMonth == 29 ? DateTime.DaysInMonth(year, monthOfYearSlab) : dayOfMonth;
+            return dayOfMonth == (int)DaysOfMonthEnum.LastDayOfTheMonth ? DateTime.DaysInMonth(year, monthOfYearSlab) : dayOfMonth;
         }
 
         public static DateTime GetDateTimeByDaysOfMonth(int year, int month, int dayOfMonth)
         {
-            return dayOfMonth == 29
+            return dayOfMonth == (int)DaysOfMonthEnum.LastDayOfTheMonth
                 ? new DateTime(year, month, DateTime.DaysInMonth(year, month))
                 : new DateTime(year, month, dayOfMonth);
         }

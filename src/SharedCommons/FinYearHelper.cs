@@ -87,7 +87,7 @@ namespace ZENVELIX.CompBenefitsSvc.SharedCommons
         }
         private static int SetDateByDaysOfMonth(int year, int monthOfYearSlab, int dayOfMonth)
         {
-            if (dayOfMonth == 29)
+            if (dayOfMonth == (int)DaysOfMonthEnum.LastDayOfTheMonth)
                 return DateTime.DaysInMonth(year, monthOfYearSlab);
             else
                 return dayOfMonth;
@@ -191,8 +191,8 @@ namespace ZENVELIX.CompBenefitsSvc.SharedCommons
                 var firstCycleMonth = (firstMonthOfYear + i - 1) % 12 + 1;
                 var secondCycleMonth = (firstCycleMonth + 3 > 12) ? firstCycleMonth - 9 : firstCycleMonth + 3;
                 var thirdCycleMonth = (secondCycleMonth + 3 > 12) ? secondCycleMonth - 9 : secondCycleMonth + 3;
-                var forthCycleMonth = (thirdCycleMonth + 3 > 12) ? thirdCycleMonth - 9 : thirdCycleMonth + 3;
-                if (date.Month == firstCycleMonth || date.Month == secondCycleMonth || date.Month == thirdCycleMonth || date.Month == forthCycleMonth)
+                var fourthCycleMonth = (thirdCycleMonth + 3 > 12) ? thirdCycleMonth - 9 : thirdCycleMonth + 3;
+                if (date.Month == firstCycleMonth || date.Month == secondCycleMonth || date.Month == thirdCycleMonth || date.Month == fourthCycleMonth)
                 {
                     month = GetQuarterlyMonthNumber(i + 1);
                     break;
