@@ -112,8 +112,7 @@ namespace ZENVELIX.CompBenefitsSvc.Common
 
         public static IEnumerable<string> GetAllCategories()
         {
-            var types = _byCategory.Select(g => g.Key);
-            return types;
+            return _byCategory.Select(g => g.Key);
         }
     }
 }

@@ -7,10 +7,10 @@ namespace ZENVELIX.CompBenefitsSvc.CompanyPayRuns;
 public static class PaymentOptionsResolvedHelper
 {
     public static (DateTime cycle, DatePeriodObj period, DateTime runDate, DateTime releaseDate) ValuePicker(
-        PaymentOptionsResolvedEntity x) =>
-        x.PayFrequency switch
+        PaymentOptionsResolvedEntity paymentOptionsResolved) =>
+        paymentOptionsResolved.PayFrequency switch
         {
-            TimePeriodEnum.Monthly => GetMonthly(x.MonthlyDetails),
+            TimePeriodEnum.Monthly => GetMonthly(paymentOptionsResolved.MonthlyDetails),
             _ => throw new InvalidOperationException()
         };
 

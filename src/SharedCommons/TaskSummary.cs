@@ -13,21 +13,21 @@ namespace ZENVELIX.CompBenefitsSvc.SharedCommons
 
         public static TaskSummary BuildTaskSummary(Dictionary<string, NameProperty> payGroupName, PaymentOptionsResolvedEntity paymentOptionsResolved,PayRunSnapshot payrunSummary)
         {
-            Dictionary<string, object> payRunSummary = new ();
+            Dictionary<string, object> summaryValues = new ();
 
             var (payRollCycle,attendanceCutOffDate, payRunStartDate, payReleaseDate) = PaymentOptionsResolvedHelper.ValuePicker(paymentOptionsResolved);
 
-            payRunSummary.Add("PayGroupName", payGroupName);
+            summaryValues.Add(CompBenefitsSvcFieldLabelConsts.PayGroupName, payGroupName);
             
-            payRunSummary.Add("PayRollCycle", string.Format($"{payRollCycle.ToString("MMM")} {payRollCycle.Year}"));
-            payRunSummary.Add("AttendanceCutOff", string.Format($"{attendanceCutOffDate.StartDate.ToString("MMM")} {attendanceCutOffDate.StartDate.Day} - {attendanceCutOffDate.EndDate.ToString("MMM")} {attendanceCutOffDate.EndDate.Day}"));
-            payRunSummary.Add("PayReleaseDate", payReleaseDate);
-            payRunSummary.Add("PayRunStartDate", payRunStartDate);
+            summaryValues.Add(CompBenefitsSvcFieldLabelConsts.PayrollCycle, $"{payRollCycle.ToString("MMM")} {payRollCycle.Year}");
+            summaryValues.Add(CompBenefitsSvcFieldLabelConsts.AttendancePeriod, $"{attendanceCutOffDate.StartDate.ToString("MMM")} {attendanceCutOffDate.StartDate.Day} - {attendanceCutOffDate.EndDate.ToString("MMM")} {attendanceCutOffDate.EndDate.Day}");
+            summaryValues.Add(CompBenefitsSvcFieldLabelConsts.PayReleaseDate, payReleaseDate);
+            summaryValues.Add(CompBenefitsSvcFieldLabelConsts.PayRunStartDate, payRunStartDate);
 
-            payRunSummary.Add("TotalPayrollCost", payrunSummary?.TotalPayrollCost??decimal.Zero);
-            payRunSummary.Add("NoOfEmployees", payrunSummary?.TotalEmployees??0);
+            summaryValues.Add(CompBenefitsSvcFieldLabelConsts.TotalPayrollCost, payrunSummary?.TotalPayrollCost??decimal.Zero);
+            summaryValues.Add(CompBenefitsSvcFieldLabelConsts.NumberOfEmployees, payrunSummary?.TotalEmployees??0);
 
-            return new TaskSummary {Heading = payGroupName,Values = payRunSummary };
+            return new TaskSummary {Heading = payGroupName,Values = summaryValues };
 
         }
 
