@@ -27,7 +27,7 @@ namespace ZENVELIX.CompBenefitsSvc.CompanyPayRuns
                 PayProcessWorkflowPhaseEnum.Approve => state == PayrunStateEnum.PendingApprove ? state : throw new CustomBusinessException(exceptionCode: CompBenefitsSvcErrorCodes.ERR_PYRUN_STATE_500001, additionalParams: new List<string> { state.ToString(), Phase.ToString() }, logMethod: "PayRunState/ValidateState"),
                 PayProcessWorkflowPhaseEnum.ReleasePayroll => state == PayrunStateEnum.PendingReleasePayroll ? state : throw new CustomBusinessException(exceptionCode: CompBenefitsSvcErrorCodes.ERR_PYRUN_STATE_500001, additionalParams: new List<string> { state.ToString(), Phase.ToString() }, logMethod: "PayRunState/ValidateState"),
                 PayProcessWorkflowPhaseEnum.ReleasePay => state <= PayrunStateEnum.PendingRecordPay && state >= PayrunStateEnum.PendingReleasePay ? state : throw new CustomBusinessException(exceptionCode: CompBenefitsSvcErrorCodes.ERR_PYRUN_STATE_500001, additionalParams: new List<string> { state.ToString(), Phase.ToString() }, logMethod: "PayRunState/ValidateState"),
-                _ => throw new ArgumentOutOfRangeException("You've entered an invalid phase value."),
+                _ => throw new ArgumentOutOfRangeException(nameof(Phase), "You've entered an invalid phase value."),
             };
         }
     }

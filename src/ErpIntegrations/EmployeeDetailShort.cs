@@ -26,7 +26,7 @@ public class EmployeeDetailShort
     public override bool Equals(object obj)
     {
         var e = obj as EmployeeDetailShort;
-        return e != null && EmployeeId == e.EmployeeId && EmployeeCode == e.EmployeeCode && EmployeeName.SequenceEqual(e.EmployeeName) && Department.Equals(e.Department) && Designation.Equals(e.Designation);
+        return e != null && EmployeeId == e.EmployeeId && EmployeeCode == e.EmployeeCode && (EmployeeName == e.EmployeeName || EmployeeName != null && e.EmployeeName != null && EmployeeName.Count == e.EmployeeName.Count && !EmployeeName.Except(e.EmployeeName).Any()) && Equals(Department, e.Department) && Equals(Designation, e.Designation);
     }
 
     public override int GetHashCode()
@@ -54,7 +54,7 @@ public class UserDetails
     public override bool Equals(object obj)
     {
         var e = obj as UserDetails;
-        return e != null && UserId == e.UserId && UserName == e.UserName && IsEmployee == e.IsEmployee && Employee == e.Employee;
+        return e != null && UserId == e.UserId && UserName == e.UserName && IsEmployee == e.IsEmployee && Equals(Employee, e.Employee);
     }
 
     public override int GetHashCode()

@@ -77,9 +77,14 @@ public class NameAndEmployeeTests
         Assert.Equal(details, sameWithOwnNames);
         Assert.Equal(details.GetHashCode(), sameWithOwnNames.GetHashCode());
         Assert.NotEqual(details, new EmployeeDetailShort(id, "E002", name, department, designation));
+        var en = new EmployeeNameProperty();
+        var ar = new EmployeeNameProperty();
+        Assert.Equal(new EmployeeDetailShort(id, "E001", new() { ["en"] = en, ["ar"] = ar }, department, designation), new EmployeeDetailShort(id, "E001", new() { ["ar"] = ar, ["en"] = en }, department, designation));
+        Assert.Equal(new EmployeeDetailShort(), new EmployeeDetailShort());
+        Assert.NotEqual(details, new EmployeeDetailShort(id, "E001", null, department, designation));
 
         var userId = Guid.NewGuid();
-        Assert.Equal(new UserDetails(userId, "sara", true, details), new UserDetails(userId, "sara", true, details));
+        Assert.Equal(new UserDetails(userId, "sara", true, details), new UserDetails(userId, "sara", true, sameWithOwnNames));
         Assert.NotEqual(new UserDetails(userId, "sara", true, details), new UserDetails(userId, "sara", false, details));
     }
 }

@@ -36,6 +36,9 @@ public class PayRunStateTests
     [Fact]
     public void No_phase_is_out_of_range()
     {
-        Assert.Throws<ArgumentOutOfRangeException>(() => new PayRunState(PayProcessWorkflowPhaseEnum.None, PayrunStateEnum.None));
+        var error = Assert.Throws<ArgumentOutOfRangeException>(() => new PayRunState(PayProcessWorkflowPhaseEnum.None, PayrunStateEnum.None));
+
+        Assert.Equal("Phase", error.ParamName);
+        Assert.StartsWith("You've entered an invalid phase value.", error.Message);
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using ZENVELIX.Common;
+using ZENVELIX.CompBenefitsSvc.SharedCommons;
 
 namespace ZENVELIX.CompBenefitsSvc.FileProcessing.CSVProcessing
 {
@@ -13,7 +14,7 @@ namespace ZENVELIX.CompBenefitsSvc.FileProcessing.CSVProcessing
         }
 
 
-        public static string CSVBankSheetFileName = "BankSheet-" + DateTime.Now.ToShortDateString();
+        public static string CSVBankSheetFileName => "BankSheet-" + DateTime.Now.ToString(FinYearHelper.ImportDateFormat);
         public static string CSVPayrollReportFileName = "Payroll-Report";
         public static string CSVPayrollComparisonFileName = "Payroll-Comparison-Report";
     }
